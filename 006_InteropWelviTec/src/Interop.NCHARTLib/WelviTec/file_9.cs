@@ -1,0 +1,28 @@
+namespace WelviTec
+{
+    using System;
+    using System.Reflection;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("F37753B9-38B2-11D3-94FE-525400E61EDC"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), DefaultMember("WidthPercent")]
+    public interface IDualBarPresentGroup
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(50)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        NPresentGroupCommon Common();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x33)]
+        void MapLevelOnAxis([In] int nLevel, [In] AxisType Axis);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x34)]
+        bool UnmapLevel([In] int nLevel);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x35)]
+        bool GetLevelAxis([In] int nLevel, out AxisType pAxis);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x36)]
+        void SetLevelOrigin([In] int nLevel, [In] double dOrigin, [In] bool bUseOrigin);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x37)]
+        void GetLevelOrigin([In] int nLevel, out double pdOrigin, out bool pbUseOrigin);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x38)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        NLineProperties JoinLineProps();
+    }
+}

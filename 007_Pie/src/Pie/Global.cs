@@ -1,0 +1,64 @@
+namespace Pie
+{
+	using System;
+	using System.Web;
+	using System.Web.SessionState;
+	
+	public class Global : System.Web.HttpApplication
+	{
+		private System.ComponentModel.IContainer components = null;
+		
+		public Global()
+		{
+			InitializeComponent();
+		}
+		
+		
+		#region Web Form Designer generated code
+		/// <summary>
+		/// Required method for Designer support - do not modify
+		/// the contents of this method with the code editor.
+		/// </summary>
+		[System.Diagnostics.DebuggerStepThrough]
+		private void InitializeComponent()
+		{
+			components = new System.ComponentModel.Container();
+		}
+		#endregion
+		
+		public void Application_Start(Object sender, EventArgs e)
+		{
+			
+		}
+		
+		public void Session_Start(Object sender, EventArgs e)
+		{
+			
+		}
+		
+		public void Application_BeginRequest(Object sender, EventArgs e)
+		{
+			
+		}
+		
+		public void Application_AuthenticateRequest(Object sender, EventArgs e)
+		{
+			
+		}
+		
+		public void Application_Error(Object sender, EventArgs e)
+		{
+			
+		}
+		
+		public void Session_End(Object sender, EventArgs e)
+		{
+			
+		}
+		
+		public void Application_End(Object sender, EventArgs e)
+		{
+			
+		}
+	}
+}
