@@ -341,6 +341,14 @@ namespace WelviTec
     [DefaultMember("Name")]
     public interface IDualPresentGroupCommon
     {
+        [DispId(0)]
+        bool Visible { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [param: In] set; }
+        [DispId(1)]
+        bool EnableUniformAppearance { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] [param: In] set; }
+        [DispId(2)]
+        PresentGroupLegendMode LegendMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] [param: In] set; }
+        [DispId(3)]
+        MarkType MarkType { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] [param: In] set; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(50)]
         [return: MarshalAs(UnmanagedType.Interface)]

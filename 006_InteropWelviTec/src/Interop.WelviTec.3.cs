@@ -12,6 +12,38 @@ namespace WelviTec
 	[DefaultMember("ChartWidth")]
 	public class NChartClass : IDualChart, NChart, IChartEvents_Event, IChart
 	{
+		[DispId(9)]
+		public virtual extern bool Redraw
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+		[DispId(0)]
+		public virtual extern float ChartWidth
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+		[DispId(1)]
+		public virtual extern float ChartDepth
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+		[DispId(2)]
+		public virtual extern float ChartHeight
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
 		[DispId(50)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[MethodImpl(MethodImplOptions.InternalCall)]

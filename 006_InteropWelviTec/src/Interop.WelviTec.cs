@@ -10,6 +10,14 @@ namespace WelviTec
 	[ComImport, TypeLibType((short)0x1050)]
 	public interface IDualChart
 	{
+		[DispId(9)]
+		bool Redraw { [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] [param: In] set; }
+		[DispId(0)]
+		float ChartWidth { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [param: In] set; }
+		[DispId(1)]
+		float ChartDepth { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] [param: In] set; }
+		[DispId(2)]
+		float ChartHeight { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] [param: In] set; }
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(50)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		NData DataAt([In] int nX, [In] int nY, [In] int nZ);
@@ -180,6 +188,12 @@ namespace WelviTec
 	[ComImport, TypeLibType((short)0x1050), Guid("F37753B5-38B2-11D3-94FE-525400E61EDC"), DefaultMember("Value1")]
 	public interface IDualData
 	{
+		[DispId(0)]
+		double Value1 { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [param: In] set; }
+		[DispId(1)]
+		double Value2 { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] [param: In] set; }
+		[DispId(6)]
+		string Label { [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[DispId(50), MethodImpl(MethodImplOptions.InternalCall)]
 		NFillEffect FillEffect();

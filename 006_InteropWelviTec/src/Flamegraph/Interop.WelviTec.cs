@@ -70,12 +70,12 @@ namespace WelviTec
         [DispId(60)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [PreserveSig()]
-        void OnDragOver([In()] int HWND, [In()] int pDataObject, [In()] int dwKeyState, [In()] int nX, [In()] int nY, [Out()] out DropEffect pRes);
+        void OnDragOver([In()] int HWND, [In()] int pDataObject, [In()] int dwKeyState, [In()] int nX, [In()] int nY, ref DropEffect pRes);
 
         [DispId(61)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [PreserveSig()]
-        void OnDrop([In()] int HWND, [In()] int pDataObject, [In()] int nDropEffect, [In()] int nX, [In()] int nY, [Out()] out bool pbRet);
+        void OnDrop([In()] int HWND, [In()] int pDataObject, [In()] int nDropEffect, [In()] int nX, [In()] int nY, ref bool pbRet);
 
         [DispId(62)]
         [MethodImpl(MethodImplOptions.InternalCall)]

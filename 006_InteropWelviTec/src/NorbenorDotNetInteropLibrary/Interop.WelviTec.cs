@@ -137,6 +137,8 @@ namespace WelviTec
 	[ComImport]
 	public interface IDualAppearance
 	{
+		[DispId(0)]
+		string Label { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 		[DispId(50)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
@@ -192,6 +194,12 @@ namespace WelviTec
 	[ComImport]
 	public interface IDualAreaPresentGroup
 	{
+		[DispId(0)]
+		int DepthPercent { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [param: In] set; }
+		[DispId(1)]
+		bool DropLines { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] [param: In] set; }
+		[DispId(2)]
+		bool Stairs { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] [param: In] set; }
 		[DispId(50)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
@@ -253,6 +261,8 @@ namespace WelviTec
 	[ComImport]
 	public interface IDualAspManager
 	{
+		[DispId(0)]
+		string ImageTemplateTag { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 		[DispId(50)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void SetAutoDeleteDelay([In] int Day, [In] int Hour, [In] int Minute, [In] int Second);

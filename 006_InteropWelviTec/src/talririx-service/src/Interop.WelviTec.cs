@@ -315,6 +315,14 @@ namespace WelviTec
     [ComImport]
     public interface IDual3DView
     {
+        [DispId(0)]
+        PTProjectionType ProjectionType { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [param: In] set; }
+        [DispId(1)]
+        float Rotation { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] [param: In] set; }
+        [DispId(2)]
+        float Elevation { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] [param: In] set; }
+        [DispId(3)]
+        float Zoom { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] [param: In] set; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(50)]
         void SetPredefinedProjection([In] PredefinedProjection nPredefinedProjection);

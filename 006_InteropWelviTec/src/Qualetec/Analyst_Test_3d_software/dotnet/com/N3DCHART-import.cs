@@ -149,6 +149,8 @@ namespace WelviTec
     [DefaultMember("LegendMode")]
     public interface IDualLegend
     {
+        [DispId(0)]
+        LegendMode LegendMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [param: In] set; }
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(50)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -317,6 +319,8 @@ namespace WelviTec
     [ComImport()]
     public interface IDualLightModel
     {
+        [DispId(1)]
+        bool EnableLighting { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] [param: In] set; }
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(50)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -365,6 +369,18 @@ namespace WelviTec
     [DefaultMember("LineStyle")]
     public interface IDualLinePresentGroup
     {
+        [DispId(0)]
+        LinePresentStyle LineStyle { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [param: In] set; }
+        [DispId(1)]
+        float LineWidth { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] [param: In] set; }
+        [DispId(2)]
+        bool HasValuePoints { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] [param: In] set; }
+        [DispId(3)]
+        PointStyle PointStyle { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] [param: In] set; }
+        [DispId(4)]
+        float PointSize { [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] [param: In] set; }
+        [DispId(5)]
+        bool Stairs { [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] [param: In] set; }
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(50)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -377,6 +393,8 @@ namespace WelviTec
     [DefaultMember("EnableLines")]
     public interface IDualLineProperties
     {
+        [DispId(0)]
+        bool EnableLines { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [param: In] set; }
         [return: MarshalAs(UnmanagedType.VariantBool)]
         [DispId(50)]
         [MethodImpl(MethodImplOptions.InternalCall)]
