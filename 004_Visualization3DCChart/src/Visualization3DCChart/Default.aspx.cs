@@ -45,7 +45,7 @@ namespace Bar
 		private void Page_Load(object sender, System.EventArgs e)
 		{
 			//create the N/3DChart ActiveX/COM control object
-			NChart1 = (WelviTec.NChart)Server.CreateObject("3DChart.NChart.7");
+			NChart1 = (WelviTec.NChart)Microsoft.VisualBasic.Interaction.CreateObject("3DChart.NChart.7");
 
 			//Set the file name template string for <img ..> tag in HTML
 			NChart1.AspManager().ImageTemplateTag = "<IMG style=\"Z-INDEX: 103; " + 
@@ -60,7 +60,7 @@ namespace Bar
 		private void UpdateImageTag()
 		{
 			//render an image and return proper HTML tag
-			ImagePath = NChart1.AspManager().EmbedInHtml(400, 300, WelviTec.HTMLTag.AspTag, 
+			ImagePath = NChart1.AspManager().EmbedInHtml(400, 300, WelviTec.HTMLTag.tPNG, 
 				"NChart1", "");
 		}
 
@@ -112,13 +112,13 @@ namespace Bar
 			NChart1.Legend().LegendMode = WelviTec.LegendMode.lmBuildIn;
 
 			//Background color
-			NChart1.Background().FillEffect().SetGradient(WelviTec.FEGradientStyle.fegVertical, WelviTec.FEGradientVariant.fegFromTop, System.Convert.ToUInt32(Microsoft.VisualBasic.Information.RGB(255, 255, 255)), System.Convert.ToUInt32(Microsoft.VisualBasic.Information.RGB(180, 180, 180)));
+			NChart1.Background().FillEffect().SetGradient(WelviTec.FEGradientStyle.gsVertical, WelviTec.FEGradientVariant.gvVariant1, System.Convert.ToUInt32(Microsoft.VisualBasic.Information.RGB(255, 255, 255)), System.Convert.ToUInt32(Microsoft.VisualBasic.Information.RGB(180, 180, 180)));
 
 			var aLabel = NChart1.LabelCollection().AddHeader("Bar Chart");
 			aLabel.TextEx().Font.Bold = true;
 			aLabel.TextEx().Font.Size = 9;
-			aLabel.TextEx().Backplane().FillEffect().SetGradient(WelviTec.FEGradientStyle.fegHorizontal, WelviTec.FEGradientVariant.fegFromLeft, System.Convert.ToUInt32(Microsoft.VisualBasic.Information.RGB(255, 255, 0)), System.Convert.ToUInt32(Microsoft.VisualBasic.Information.RGB(255, 0, 0)));
-			aLabel.TextEx().Backplane().Style= WelviTec.BackplaneStyle.bsGBevel;
+			aLabel.TextEx().Backplane().FillEffect().SetGradient(WelviTec.FEGradientStyle.gsHorizontal, WelviTec.FEGradientVariant.gvVariant1, System.Convert.ToUInt32(Microsoft.VisualBasic.Information.RGB(255, 255, 0)), System.Convert.ToUInt32(Microsoft.VisualBasic.Information.RGB(255, 0, 0)));
+			aLabel.TextEx().Backplane().Style= WelviTec.BackplaneStyle.bpsCutEdgeRectangle;
 			aLabel.TextEx().Backplane().Visible = true;
 
 			//make x bigger

@@ -823,19 +823,19 @@ namespace CSharpExample{
 		}
 
 		protected void btnLeftWallFE_Click(object sender, System.EventArgs e){
-			WelviTec.IDualChartWall wall = (WelviTec.IDualChartWall)axNChart1.Walls(WelviTec.ChartWallType.LeftWall);
+			WelviTec.IDualChartWall wall = (WelviTec.IDualChartWall)axNChart1.Walls(WelviTec.ChartWallType.cwtLeft);
 			WelviTec.IDualFillEffect fe = (WelviTec.IDualFillEffect)wall.FillEffect();
 			fe.ShowDialog();
 		}
 
 		protected void btnBackWallFE_Click(object sender, System.EventArgs e){
-			WelviTec.IDualChartWall wall = (WelviTec.IDualChartWall)axNChart1.Walls(WelviTec.ChartWallType.BackWall);
+			WelviTec.IDualChartWall wall = (WelviTec.IDualChartWall)axNChart1.Walls(WelviTec.ChartWallType.cwtBack);
 			WelviTec.IDualFillEffect fe = (WelviTec.IDualFillEffect)wall.FillEffect();
 			fe.ShowDialog();
 		}
 		
 		protected void btnFloorFillEff_Click(object sender, System.EventArgs e){
-			WelviTec.IDualChartWall wall = (WelviTec.IDualChartWall)axNChart1.Walls(WelviTec.ChartWallType.Floor);
+			WelviTec.IDualChartWall wall = (WelviTec.IDualChartWall)axNChart1.Walls(WelviTec.ChartWallType.cwtFloor);
 			WelviTec.IDualFillEffect fe = (WelviTec.IDualFillEffect)wall.FillEffect();
 			fe.ShowDialog();
 		}
@@ -851,7 +851,7 @@ namespace CSharpExample{
 		}
 
 		protected void btnProperties_Click(object sender, System.EventArgs e){
-			axNChart1.ShowPropertyPage(WelviTec.ChartPropertyPage.CPP_CATEGORIES);
+			axNChart1.ShowPropertyPage(WelviTec.ChartPropertyPage.cppDataPPage);
 		}
 
 		protected void JitteringCheck_CheckedChanged(object sender, System.EventArgs e){
@@ -874,7 +874,7 @@ namespace CSharpExample{
 
 		protected void LightsCheck_CheckedChanged(object sender, System.EventArgs e){
 			if(LightsCheck.Checked)
-				axNChart1.LightModel().SetLightScheme(WelviTec.LightScheme.LS_U_FROM_CORNER);
+				axNChart1.LightModel().SetLightScheme(WelviTec.LightScheme.lsFromCorner);
 			else
 				axNChart1.LightModel().EnableLighting = false;
 		}
@@ -882,13 +882,13 @@ namespace CSharpExample{
 		protected void btnPerspective_CheckedChanged(object sender, System.EventArgs e){
 			WelviTec.IDual3DView view = (WelviTec.IDual3DView)axNChart1.Get3DView();
 			if(btnPerspective.Checked)
-				view.ProjectionType = WelviTec.PTProjectionType.PerspectiveProjection;
+				view.ProjectionType = WelviTec.PTProjectionType.ptPerspective;
 		}
 
 		protected void btnOrtho_CheckedChanged(object sender, System.EventArgs e){
 			WelviTec.IDual3DView view = (WelviTec.IDual3DView)axNChart1.Get3DView();
 			if(btnOrtho.Checked)
-				view.ProjectionType = WelviTec.PTProjectionType.OrthogonalProjection;
+				view.ProjectionType = WelviTec.PTProjectionType.ptOrthogonal;
 		}
 
 		protected void MouseModeCombo_SelectedIndexChanged(object sender, System.EventArgs e){
@@ -934,10 +934,10 @@ namespace CSharpExample{
 
 			// Add Present Groups (e.g. Bar Chart)
 
-			iArea = (WelviTec.IDualAreaPresentGroup)axNChart1.PresentGroups().Add(WelviTec.PresentGroupType.PG_AREA);
-			iBar = (WelviTec.IDualBarPresentGroup)axNChart1.PresentGroups().Add(WelviTec.PresentGroupType.PG_BAR);
-			iLine = (WelviTec.IDualLinePresentGroup)axNChart1.PresentGroups().Add(WelviTec.PresentGroupType.PG_LINE);
-			iSurf = (WelviTec.IDualSurfacePresentGroup)axNChart1.PresentGroups().Add(WelviTec.PresentGroupType.PG_SURFACE);			
+			iArea = (WelviTec.IDualAreaPresentGroup)axNChart1.PresentGroups().Add(WelviTec.PresentGroupType.pgArea);
+			iBar = (WelviTec.IDualBarPresentGroup)axNChart1.PresentGroups().Add(WelviTec.PresentGroupType.pgBar);
+			iLine = (WelviTec.IDualLinePresentGroup)axNChart1.PresentGroups().Add(WelviTec.PresentGroupType.pgLine);
+			iSurf = (WelviTec.IDualSurfacePresentGroup)axNChart1.PresentGroups().Add(WelviTec.PresentGroupType.pgSurface);			
 
 			iArea.Common().Visible = false;
 			iBar.Common().Visible = true;
@@ -985,7 +985,7 @@ namespace CSharpExample{
 
 			// Setup sides appearance for Surface charts
 
-			iSurf.SidesOriginMode = WelviTec.SurfaceSidesOriginMode.UHEIGHT_SIDE_ORIGIN;
+			iSurf.SidesOriginMode = WelviTec.SurfaceSidesOriginMode.ssomHeight;
 			iSurf.SidesOrigin = 0;
 			iSurf.SidesFillEffect().SetSolidColor(0xFFFFAA);
 			iSurf.SidesMaterial().SetAmbientDiffuseColor(0xFFFFAA);
@@ -1005,10 +1005,10 @@ namespace CSharpExample{
 			// Setup backround FillEffect & Legend
 
 			axNChart1.Background().FillEffect().SetGradient(
-				WelviTec.FEGradientStyle.FE_HORIZONTAL,
-				WelviTec.FEGradientVariant.IV_FROMEDGES,
+				WelviTec.FEGradientStyle.gsHorizontal,
+				WelviTec.FEGradientVariant.gvVariant3,
 				0xFFAAAA,0xFFFFFF);
-			axNChart1.Legend().LegendMode = WelviTec.LegendMode.LM_CATEGORIES;
+			axNChart1.Legend().LegendMode = WelviTec.LegendMode.lmCategories;
 			
 			axNChart1.Redraw = true;
 		}
@@ -1058,7 +1058,7 @@ namespace CSharpExample{
 			// Projection
 
 			if(axNChart1.Get3DView().ProjectionType
-				== WelviTec.PTProjectionType.OrthogonalProjection) {
+				== WelviTec.PTProjectionType.ptOrthogonal) {
 				btnOrtho.Checked = true;
 				btnPerspective.Checked = false;
 			} else {

@@ -52,7 +52,7 @@ namespace Pie
 		
 		private void Page_Load(object sender, System.EventArgs e)
 		{
-			NChart1 = (NChart) Server.CreateObject("3DChart.NChart.7");
+			NChart1 = (NChart) Interaction.CreateObject("3DChart.NChart.7");
 			
 			( (IDualAspManager)((IDualChart)(NChart1)).AspManager() ).ImageTemplateTag =  "<IMG style=\"Z-INDEX: 103; LEFT: 8px; WIDTH: 400px; POSITION: absolute; TOP: 40px; HEIGHT: 300px\" height=\"300\" alt=\"\" src=\"<image_file>\" width=\"400\">";
 			
@@ -63,7 +63,7 @@ namespace Pie
 		
 		private void UpdateImageTag()
 		{
-			ImagePath = ((IDualAspManager)((IDualChart)(NChart1)).AspManager()).EmbedInHtml(400, 300, WelviTec.HTMLTag.TAG_IMG, "NChart1", "");
+			ImagePath = ((IDualAspManager)((IDualChart)(NChart1)).AspManager()).EmbedInHtml(400, 300, WelviTec.HTMLTag.tPNG, "NChart1", "");
 		}
 		
 		private void InitializeChart()
@@ -80,7 +80,7 @@ namespace Pie
 			NRange range;
 			NLabel h1;
 			
-			piePG = (NPiePresentGroup)(object) ((IDualPresentGroupCollection)((IDualChart)(NChart1)).PresentGroups()).Add(WelviTec.PresentGroupType.PG_TYPE_PIE);
+			piePG = (NPiePresentGroup)(object) ((IDualPresentGroupCollection)((IDualChart)(NChart1)).PresentGroups()).Add(WelviTec.PresentGroupType.pgPie);
 			
 			range = ((IDualPresentGroupCommon)((IDualPiePresentGroup)piePG).Common()).Range();
 			((IDualRange)range).InfiniteX = true;
@@ -112,22 +112,22 @@ namespace Pie
 
 			((IDual3DView)((IDualChart)(NChart1)).Get3DView()).Rotation = 270F;
 
-			((IDual3DView)((IDualChart)(NChart1)).Get3DView()).ProjectionType = WelviTec.PTProjectionType.PROJ_PARALLEL;
+			((IDual3DView)((IDualChart)(NChart1)).Get3DView()).ProjectionType = WelviTec.PTProjectionType.ptOrthogonal;
 
 			((IDual3DView)((IDualChart)(NChart1)).Get3DView()).Zoom = 120F;
 
 			//-- Lighting ---
-			((IDualLightModel)((IDualChart)(NChart1)).LightModel()).SetLightScheme(WelviTec.LightScheme.LS_PHOTOGRAPHIC);
+			((IDualLightModel)((IDualChart)(NChart1)).LightModel()).SetLightScheme(WelviTec.LightScheme.lsPhotographic);
 
 			//--  Header  ---
 			h1 = ((IDualLabelCollection)((IDualChart)(NChart1)).LabelCollection()).AddHeader("Pie Chart");
 			((IDualTextEx)((IDualLabel)h1).TextEx()).Font.Bold = true;
 			((IDualTextEx)((IDualLabel)h1).TextEx()).Backplane().Visible = true;
-			((IDualTextEx)((IDualLabel)h1).TextEx()).Backplane().Style = WelviTec.BackplaneStyle.BACKPLANE_BEVEL_UP;
+			((IDualTextEx)((IDualLabel)h1).TextEx()).Backplane().Style = WelviTec.BackplaneStyle.bpsCutEdgeRectangle;
 
 
 			//-- Background ---
-			((IDualFillEffect)((IDualBackground)((IDualChart)(NChart1)).Background()).FillEffect()).SetGradient((WelviTec.FEGradientStyle.FE_GRADIENT_VERTICAL), (WelviTec.FEGradientVariant.FE_GRADIENT_SHADING1), System.Convert.ToUInt32(Information.RGB(255,255,255)), System.Convert.ToUInt32(Information.RGB(150, 150, 150)));
+			((IDualFillEffect)((IDualBackground)((IDualChart)(NChart1)).Background()).FillEffect()).SetGradient((WelviTec.FEGradientStyle.gsVertical), (WelviTec.FEGradientVariant.gvVariant1), System.Convert.ToUInt32(Information.RGB(255,255,255)), System.Convert.ToUInt32(Information.RGB(150, 150, 150)));
 			((IDualChart)(NChart1)).Redraw = true;
 			
 		}

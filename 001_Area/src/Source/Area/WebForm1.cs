@@ -48,7 +48,7 @@ namespace Area
 
 		private void Page_Load(object sender, System.EventArgs e)
 		{
-			NChart1 = (WelviTec.NChart)Server.CreateObject("3DChart.NChart.7");
+			NChart1 = (WelviTec.NChart)Microsoft.VisualBasic.Interaction.CreateObject("3DChart.NChart.7");
 			NChart1.AspManager().ImageTemplateTag = "<IMG style=\"Z-INDEX: 103; LEFT: 8px; WIDTH: 400px; POSITION: absolute; TOP: 40px; HEIGHT: 300px\" height=\"300\" alt=\"\" src=\"" +
 								"<image_file>" + "\" width=\"400\">";
 			InitializeChart();
@@ -57,7 +57,7 @@ namespace Area
 
 		private void UpdateImageTag()
 		{
-			ImagePath = NChart1.AspManager().EmbedInHtml(400, 300, WelviTec.HTMLTag.TAG_IMG, "NChart1", "");
+			ImagePath = NChart1.AspManager().EmbedInHtml(400, 300, WelviTec.HTMLTag.tPNG, "NChart1", "");
 		}
 
 		private void InitializeChart()
@@ -76,7 +76,7 @@ namespace Area
 
             GenerateData();
 
-            WelviTec.NAreaPresentGroup area1 = (WelviTec.NAreaPresentGroup)NChart1.PresentGroups().Add(WelviTec.PresentGroupType.PG_AREA3D);
+            WelviTec.NAreaPresentGroup area1 = (WelviTec.NAreaPresentGroup)NChart1.PresentGroups().Add(WelviTec.PresentGroupType.pgArea);
 
             WelviTec.NPresentGroupCommon pcRiverPG = area1.Common();
 
@@ -84,7 +84,7 @@ namespace Area
             pcRiverPG.Range().InfiniteY = true;
             pcRiverPG.Range().InfiniteZ = true;
 
-            pcRiverPG.LegendMode = WelviTec.PresentGroupLegendMode.DATAVIEW_3DCHART_LEGEND_UNIFORM_APPEARANCE;
+            pcRiverPG.LegendMode = WelviTec.PresentGroupLegendMode.plmUniformAppearance;
             pcRiverPG.EnableUniformAppearance = true;
 
             pcRiverPG.UniformAppearances().Add("Area 2");
@@ -113,11 +113,11 @@ namespace Area
             header.TextEx().Font.Bold = true;
 
             // Selecting background appearance
-            NChart1.Background().FillEffect().SetPredefinedAdvancedGradient(WelviTec.PAGradientScheme.PAGS_FOURCOLOR, 11);
+            NChart1.Background().FillEffect().SetPredefinedAdvancedGradient(WelviTec.PAGradientScheme.pagsFourColor, 11);
 
-            NChart1.Get3DView().SetPredefinedProjection(WelviTec.PredefinedProjection.PREDEFINED_PROJECTION_2D_LEFT);
+            NChart1.Get3DView().SetPredefinedProjection(WelviTec.PredefinedProjection.pp2DLeft);
             // Selecting light scheme
-            NChart1.LightModel().SetLightScheme(WelviTec.LightScheme.LIGHT_SCHEME_ALLROUND);
+            NChart1.LightModel().SetLightScheme(WelviTec.LightScheme.lsAllRound);
 
             NChart1.Redraw = true;
         }

@@ -47,7 +47,7 @@ namespace Line
         
         private void Page_Load(object sender, EventArgs e)
         {
-            NChart1 = (WelviTec.NChart) Server.CreateObject("3DChart.NChart.7");
+            NChart1 = (WelviTec.NChart) Microsoft.VisualBasic.Interaction.CreateObject("3DChart.NChart.7");
             ((WelviTec.IDualChart)NChart1).AspManager().ImageTemplateTag = "<IMG style=\"Z-INDEX: 103; LEFT: 8px; WIDTH: 400px; POSITION: absolute; TOP: 40px; HEIGHT: 300px\" height=\"300\" alt=\"\" src=\"<image_file>\" width=\"400\">";
             InitializeChart();
             UpdateImageTag();
@@ -55,7 +55,7 @@ namespace Line
 
         private void UpdateImageTag()
         {
-            ImagePath = ((WelviTec.IDualChart)NChart1).AspManager().EmbedInHtml(400, 300, WelviTec.HTMLTag.HTMLTagIMG, "NChart1", "");
+            ImagePath = ((WelviTec.IDualChart)NChart1).AspManager().EmbedInHtml(400, 300, WelviTec.HTMLTag.tPNG, "NChart1", "");
         }
 
         private void InitializeChart()
@@ -81,7 +81,7 @@ namespace Line
             WelviTec.NLabel lbl;
 
             // add present group to the chart
-            WelviTec.NLinePresentGroup lnProps = ((WelviTec.NLinePresentGroup) ((WelviTec.IDualChart) NChart1).PresentGroups().Add(WelviTec.PresentGroupType.PresentGroupTypeLine));
+            WelviTec.NLinePresentGroup lnProps = ((WelviTec.NLinePresentGroup) ((WelviTec.IDualChart) NChart1).PresentGroups().Add(WelviTec.PresentGroupType.pgLine));
 
             // set ranges of data visualized by present group
             WelviTec.NRange rn = ((WelviTec.NRange) ((WelviTec.IDualLinePresentGroup)lnProps).Common().Range());
@@ -92,8 +92,8 @@ namespace Line
 
             // set line present group properties
             ((WelviTec.IDualLinePresentGroup)lnProps).HasValuePoints = true;
-            ((WelviTec.IDualLinePresentGroup)lnProps).PointStyle = WelviTec.PointStyle.PointStyleBox;
-            ((WelviTec.IDualLinePresentGroup)lnProps).LineStyle = WelviTec.LinePresentStyle.LineStyle3D;
+            ((WelviTec.IDualLinePresentGroup)lnProps).PointStyle = WelviTec.PointStyle.psBox;
+            ((WelviTec.IDualLinePresentGroup)lnProps).LineStyle = WelviTec.LinePresentStyle.lpsTube;
             ((WelviTec.IDualLinePresentGroup)lnProps).LineWidth = 0.06F;
 
             // specify appearances
@@ -120,10 +120,10 @@ namespace Line
             ((WelviTec.IDualAppearance)((WelviTec.IDualLinePresentGroup)lnProps).Common().UniformAppearances().GetAt(3)).Border().EnableLines = false;
 
             // choose and apply light scheme
-            ((WelviTec.IDualLightModel)((WelviTec.IDualChart)NChart1).LightModel()).SetLightScheme(WelviTec.LightScheme.LightSchemeDefault);
+            ((WelviTec.IDualLightModel)((WelviTec.IDualChart)NChart1).LightModel()).SetLightScheme(WelviTec.LightScheme.lsDefault);
 
             // enabling the legend
-            ((WelviTec.IDualLegend)((WelviTec.IDualChart)NChart1).Legend()).LegendMode = WelviTec.LegendMode.LegendModeDiscrete;
+            ((WelviTec.IDualLegend)((WelviTec.IDualChart)NChart1).Legend()).LegendMode = WelviTec.LegendMode.lmDiscrete;
 
             // set label properties
             lbl = ((WelviTec.IDualChart) NChart1).LabelCollection().AddHeader("Line Chart");
@@ -131,10 +131,10 @@ namespace Line
             ((WelviTec.NTextEx)((WelviTec.IDualLabel) lbl).TextEx()).Font.Bold = true;
 
             // set chart background gradient
-            ((WelviTec.IDualBackground)((WelviTec.IDualChart)NChart1).Background()).FillEffect().SetGradient(WelviTec.FEGradientStyle.FEGradientStyleDefaultBackground, WelviTec.FEGradientVariant.FEGradientVariantTopLeft, Convert.ToUInt32(Microsoft.VisualBasic.Information.RGB(255, 255, 255)), Convert.ToUInt32(Microsoft.VisualBasic.Information.RGB(125, 125, 125)));
+            ((WelviTec.IDualBackground)((WelviTec.IDualChart)NChart1).Background()).FillEffect().SetGradient(WelviTec.FEGradientStyle.gsVertical, WelviTec.FEGradientVariant.gvVariant1, Convert.ToUInt32(Microsoft.VisualBasic.Information.RGB(255, 255, 255)), Convert.ToUInt32(Microsoft.VisualBasic.Information.RGB(125, 125, 125)));
 
             // apply pedefined projection for 3D exploring
-            ((WelviTec.IDualChart)NChart1).Get3DView().SetPredefinedProjection(WelviTec.PredefinedProjection.PredefinedProjectionIsometricTopLeft);
+            ((WelviTec.IDualChart)NChart1).Get3DView().SetPredefinedProjection(WelviTec.PredefinedProjection.ppIsometricTopLeft);
 
             // allow redrawing
             ((WelviTec.IDualChart)NChart1).Redraw = true;

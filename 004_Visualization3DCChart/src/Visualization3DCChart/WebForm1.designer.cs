@@ -1,0 +1,17 @@
+namespace Bar
+{
+	public partial class WebForm1
+	{
+		protected WelviTec.NChart NChart1;
+		protected string ImagePath;
+		private System.Web.UI.WebControls.Button _NewDataBtn;
+		private System.Web.UI.WebControls.Image _Image1;
+	}
+
+	public partial class Global
+	{
+		private void InitializeComponent()
+		{
+		}
+	}
+}

@@ -1,0 +1,10 @@
+<%@ Page Language="C#" AutoEventWireup="false" Inherits="Pie.WebForm1" %>
+<html>
+<head><title>Pie Chart</title></head>
+<body>
+<form id="Form1" method="post" runat="server">
+<asp:Button id="NewDataBtn" style="Z-INDEX: 101; LEFT: 8px; POSITION: absolute; TOP: 8px" runat="server" Text="New Data"></asp:Button>
+<%= ImagePath %>
+</form>
+</body>
+</html>

@@ -1,0 +1,16 @@
+namespace Line
+{
+	public partial class WebForm1
+	{
+		protected WelviTec.NChart NChart1;
+		protected string ImagePath;
+		private System.Web.UI.WebControls.Button _NewDataBtn;
+	}
+
+	public partial class Global
+	{
+		private void InitializeComponent()
+		{
+		}
+	}
+}
