@@ -33,24 +33,26 @@ namespace N3DChart
 		internal readonly object[] Arguments;
 		internal string LastFill;
 		private readonly ChartObject root;
+		private readonly Type interfaceType;
 
 		public event EventHandler Changed;
 
 		internal ChartObject(Type type, ChartObject root, params object[] arguments) : base(type)
 		{
 			this.root = root ?? this;
+			interfaceType = type;
 			Arguments = arguments;
 		}
 
 		public string TypeName
 		{
-			get { return GetProxiedType().FullName; }
+			get { return interfaceType.FullName; }
 			set { }
 		}
 
 		public bool CanCastTo(Type fromType, object o)
 		{
-			return fromType.IsInterface || fromType.IsAssignableFrom(GetProxiedType());
+			return fromType.IsInterface || fromType.IsAssignableFrom(interfaceType);
 		}
 
 		public override IMessage Invoke(IMessage msg)
@@ -115,7 +117,7 @@ namespace N3DChart
 			if (type.IsInterface)
 				return Child(name + "(" + string.Join(",", args) + ")", type).GetTransparentProxy();
 			Calls[name] = args;
-			if (name.StartsWith("Set") && name != "SetAmbientDiffuseColor")
+			if (interfaceType == typeof(NFillEffect))
 				LastFill = name;
 			root.OnChanged();
 			return type == typeof(void) ? null : Default(type);
@@ -198,7 +200,7 @@ namespace N3DChart
 				if (chosen)
 				{
 					uint color = (uint)ColorTranslator.ToOle(dialog.Color);
-					if (GetProxiedType() == typeof(NLineProperties))
+					if (interfaceType == typeof(NLineProperties))
 						Properties["Color"] = color;
 					else
 					{
@@ -214,13 +216,12 @@ namespace N3DChart
 		// The ASP manager: draws the picture to a file of its own and returns the tag that names it.
 		private string EmbedInHtml(int width, int height, HTMLTag tagType, string altText)
 		{
-			string directory = Get("RootDirectory", typeof(string)) as string ?? AppDomain.CurrentDomain.BaseDirectory;
 			string file = "NChart" + Guid.NewGuid().ToString("N") + (tagType == HTMLTag.tJPEG ? ".jpg" : ".png");
 			using (Bitmap bitmap = new Bitmap(width, height))
 			{
 				using (Graphics graphics = Graphics.FromImage(bitmap))
 					ChartPicture.Draw(root, graphics, new Rectangle(0, 0, width, height));
-				bitmap.Save(Path.Combine(directory, file), tagType == HTMLTag.tJPEG ? ImageFormat.Jpeg : ImageFormat.Png);
+				bitmap.Save(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file), tagType == HTMLTag.tJPEG ? ImageFormat.Jpeg : ImageFormat.Png);
 			}
 			string template = Get("ImageTemplateTag", typeof(string)) as string;
 			if (string.IsNullOrEmpty(template))

@@ -14,10 +14,10 @@ namespace Samples.Tests
 	{
 		private class TestForm : Form1
 		{
-			public void Scroll(string name, int value)
+			public void ScrollTo(string name, int value)
 			{
 				((ScrollBar)Find(name)).Value = value;
-				GetType().BaseType.GetMethod(name + "_Scroll", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+				typeof(Form1).GetMethod(name + "_Scroll", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
 					.Invoke(this, new object[] { this, new ScrollEventArgs(ScrollEventType.ThumbPosition, value) });
 			}
 
@@ -48,7 +48,7 @@ namespace Samples.Tests
 
 		private IDualPresentGroupCommon Common(int index)
 		{
-			return ((IDualAreaPresentGroup)chart.PresentGroups().GetAt(index)).Common();
+			return Group<IDualAreaPresentGroup>(index).Common();
 		}
 
 		private void Set(string name, object value)
@@ -91,8 +91,8 @@ namespace Samples.Tests
 		public void BarTabSetsStyleWidthDepthAndJoinLines()
 		{
 			Set("BarStyleCombo", 2);
-			form.Scroll("BarWidthHS", 30);
-			form.Scroll("BarDepthHS", 40);
+			form.ScrollTo("BarWidthHS", 30);
+			form.ScrollTo("BarDepthHS", 40);
 			Set("JoinLinesCheck", true);
 			IDualBarPresentGroup bar = Group<IDualBarPresentGroup>(1);
 			Assert.Equal(BarStyle.bsCone, bar.BarStyle);
@@ -104,7 +104,7 @@ namespace Samples.Tests
 		[Fact]
 		public void AreaTabSetsDepthStairsAndDropLines()
 		{
-			form.Scroll("AreaDepthHS", 25);
+			form.ScrollTo("AreaDepthHS", 25);
 			Set("StairsCheck", true);
 			Set("DropLinesCheck", true);
 			IDualAreaPresentGroup area = Group<IDualAreaPresentGroup>(0);
@@ -117,10 +117,10 @@ namespace Samples.Tests
 		public void LineTabSetsStyleWidthPointsStairsAndPointWidth()
 		{
 			Set("LineStyleCombo", 2);
-			form.Scroll("LineWidthHS", 120);
+			form.ScrollTo("LineWidthHS", 120);
 			Set("LinePointsCheck", true);
 			Set("LineStairs", true);
-			form.Scroll("PointWidthHS", 200);
+			form.ScrollTo("PointWidthHS", 200);
 			IDualLinePresentGroup line = Group<IDualLinePresentGroup>(2);
 			Assert.Equal(LinePresentStyle.lpsLine, line.LineStyle);
 			Assert.Equal(0.12f, line.LineWidth);
@@ -171,7 +171,7 @@ namespace Samples.Tests
 		[Fact]
 		public void GeneralControlsChangeTheChart()
 		{
-			form.Scroll("ChartHeightHS", 25);
+			form.ScrollTo("ChartHeightHS", 25);
 			Set("MarkTypeCombo", 1);
 			Set("LightsCheck", true);
 			Set("LightsCheck", false);
