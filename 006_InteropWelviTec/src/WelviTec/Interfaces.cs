@@ -229,17 +229,6 @@ namespace WelviTec
     [Guid("7C469487-C4D4-4985-9CB4-FCE7A34290BD")]
     public interface INevronInternal
     {
-        [PreserveSig]
-        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
-        uint AddRef();
-
-        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
-        [PreserveSig]
-        uint Release();
-
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        void QueryInterface([In] ref Guid iid, [In][Out] ref IntPtr ppvObject);
-
         [MethodImpl(MethodImplOptions.InternalCall)]
         bool SerializeInStream([In] bool bSave, [In][MarshalAs(UnmanagedType.Interface)] IStream pStream);
     }
