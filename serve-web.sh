@@ -5,7 +5,7 @@ set -euo pipefail
 port=${1:?usage: serve-web.sh PORT}
 root=$(cd "$(dirname "$0")" && pwd)
 run=$(mktemp -d)
-apps="/Area:$root/001_Area/src/Source/Area,/Bar:$root/004_Visualization3DCChart/src/Visualization3DCChart,/Pie:$root/007_Pie/src/Pie,/Line:$root/009_Line/src/Line/Line"
+apps="/Area:$root/Area,/Bar:$root/Bar,/Pie:$root/Pie,/Line:$root/Line"
 cat > "$run/nginx.conf" <<CONF
 pid $run/nginx.pid;
 error_log $run/error.log;
