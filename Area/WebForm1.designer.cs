@@ -6,11 +6,4 @@ namespace Area
 		protected string ImagePath;
 		private System.Web.UI.WebControls.Button _NewDataBtn;
 	}
-
-	public partial class Global
-	{
-		private void InitializeComponent()
-		{
-		}
-	}
 }

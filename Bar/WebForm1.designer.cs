@@ -7,11 +7,4 @@ namespace Bar
 		private System.Web.UI.WebControls.Button _NewDataBtn;
 		private System.Web.UI.WebControls.Image _Image1;
 	}
-
-	public partial class Global
-	{
-		private void InitializeComponent()
-		{
-		}
-	}
 }

@@ -1,0 +1,9 @@
+namespace Area
+{
+	public partial class Global
+	{
+		private void InitializeComponent()
+		{
+		}
+	}
+}

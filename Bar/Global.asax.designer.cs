@@ -1,0 +1,9 @@
+namespace Bar
+{
+	public partial class Global
+	{
+		private void InitializeComponent()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace Line
+{
+	public partial class Global
+	{
+		private void InitializeComponent()
+		{
+		}
+	}
+}
