@@ -3,7 +3,7 @@ namespace NTOOLBARLib
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 
-	[ComImport, Guid("93A5F9ED-8379-4F0B-8B1F-A99DA9646A1B"), TypeLibType((short)0x1050)]
+	[ComImport, Guid("93A5F9ED-8379-4F0B-8B1F-A99DA9646A1B"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	public interface IToolBar
 	{
 		[DispId(1)]
@@ -40,7 +40,7 @@ namespace NTOOLBARLib
 		void SetEnabledState([In] NButton btnId, [In] bool isEnabled);
 	}
 
-	[ComImport, Guid("12A70943-9ABF-4E87-A27A-C00C90CB47BA"), InterfaceType((short)2), TypeLibType((short)0x1000)]
+	[ComImport, Guid("12A70943-9ABF-4E87-A27A-C00C90CB47BA"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	public interface _IToolBarEvents
 	{
 		[DispId(1), MethodImpl(MethodImplOptions.InternalCall)]

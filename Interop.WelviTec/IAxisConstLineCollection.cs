@@ -5,9 +5,9 @@ namespace WelviTec
     using System.Runtime.InteropServices;
 
     [ComImport]
-    [TypeLibType((short)0x1000)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("D273B05B-7E7F-414C-A315-3874F34DB074")]
-    [InterfaceType((short)2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IAxisConstLineCollection
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(50)]

@@ -7,8 +7,8 @@ namespace WelviTec
 	[Guid("F37753B3-38B2-11D3-94FE-525400E61EDC")]
 	[DefaultMember("ChartWidth")]
 	[ComImport]
-	[InterfaceType(2)]
-	[TypeLibType(4112)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	public interface IChart
 	{
 		[DispId(0)]

@@ -11,8 +11,8 @@ namespace WelviTec
     /// IChartEvents 的包装类
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4096)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("B5CE1CD1-3AB9-11D3-9502-525400E61EDC")]
     public interface IChartEvents
     {
@@ -209,8 +209,8 @@ namespace WelviTec
     /// IChartManager 的包装类
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4096)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [DefaultMember("ChartWidth")]
     [Guid("84C64928-80FB-4F89-B758-03321769D9A0")]
     public interface IChartManager
@@ -353,8 +353,8 @@ namespace WelviTec
     /// IChartWall 的包装类
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4096)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [DefaultMember("Visible")]
     [Guid("F37753D7-38B2-11D3-94FE-525400E61EDC")]
     public interface IChartWall

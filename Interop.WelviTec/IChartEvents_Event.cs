@@ -3,7 +3,7 @@ namespace WelviTec
     using System.Runtime.InteropServices;
 
     [ComVisible(false)]
-    [TypeLibType((short)16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface IChartEvents_Event
     {
     }

@@ -8,8 +8,8 @@ namespace WelviTec
     [Guid("F37753B4-38B2-11D3-94FE-525400E61EDC")]
     [DefaultMember("Value1")]
     [ComImport]
-    [InterfaceType(2)]
-    [TypeLibType(4096)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IData
     {
         [DispId(0)]
@@ -92,8 +92,8 @@ namespace WelviTec
     [DefaultMember("Name")]
     [ComImport]
     [Guid("BFEBE9E5-DE28-11D3-BAF0-525400E61EDC")]
-    [TypeLibType(4096)]
-    [InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IDataSource
     {
         [DispId(0)]
@@ -141,9 +141,9 @@ namespace WelviTec
     }
 
     [ComImport]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("8B13B209-DE75-11D3-BAF1-525400E61EDC")]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IDataSourceCollection
     {
         [PreserveSig]
@@ -177,8 +177,8 @@ namespace WelviTec
     [DefaultMember("DataType")]
     [ComImport]
     [Guid("505F3F41-5409-11D4-BC03-525400E61EDC")]
-    [TypeLibType(4096)]
-    [InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IDataStorage
     {
         [DispId(0)]
@@ -210,8 +210,8 @@ namespace WelviTec
     [ComImport]
     [Guid("BFEBE9E1-DE28-11D3-BAF0-525400E61EDC")]
     [DefaultMember("Enable")]
-    [InterfaceType(2)]
-    [TypeLibType(4096)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IDatabase
     {
         [DispId(0)]
@@ -235,9 +235,9 @@ namespace WelviTec
         object DataSources();
     }
 
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("EF1FE258-BF33-4CE6-AEC8-A39204082267")]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("DefaultRingRadius")]
     [ComImport]
     public interface IDoughnutPresentGroup
@@ -310,7 +310,7 @@ namespace WelviTec
     }
 
     [Guid("20B4A665-1CE5-11D3-A527-000000000000")]
-    [TypeLibType(4176)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("ProjectionType")]
     [ComImport]
     public interface IDual3DView
@@ -340,7 +340,7 @@ namespace WelviTec
         bool Window2OpenGL([In] float fWinX, [In] float fWinY, [In] float fWinZ, out float pfGLX, out float pfGLY, out float pfGLZ);
     }
 
-    [TypeLibType(4176)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     [Guid("CA8709D7-863D-4635-A91B-DB94537E7E27")]
     public interface IDualAdvancedExport

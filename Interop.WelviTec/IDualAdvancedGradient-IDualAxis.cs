@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace WelviTec
 {
 	[global::System.Runtime.InteropServices.Guid("12116769-1988-49F7-8F04-CC46C5A048EB")]
-	[global::System.Runtime.InteropServices.TypeLibType(4176)]
+	[global::System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	[global::System.Reflection.DefaultMember("BackgroundColor")]
 	[ComImport]
 	public interface IDualAdvancedGradient
@@ -40,7 +40,7 @@ namespace WelviTec
 	}
 
 	[global::System.Runtime.InteropServices.Guid("4C27EBDF-2D6F-4312-82AD-D7B9E0564167")]
-	[global::System.Runtime.InteropServices.TypeLibType(4176)]
+	[global::System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IDualAdvancedGradientCollection
 	{
@@ -68,7 +68,7 @@ namespace WelviTec
 	}
 
 	[global::System.Runtime.InteropServices.Guid("A7A2738A-C1CA-4EB2-999F-C1E9FC21B1F8")]
-	[global::System.Runtime.InteropServices.TypeLibType(4176)]
+	[global::System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	[global::System.Reflection.DefaultMember("Text")]
 	[ComImport]
 	public interface IDualAnnotation
@@ -104,7 +104,7 @@ namespace WelviTec
 	}
 
 	[global::System.Runtime.InteropServices.Guid("C909C69E-677B-4C46-92B1-73069277A3C9")]
-	[global::System.Runtime.InteropServices.TypeLibType(4176)]
+	[global::System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IDualAnnotationCollection
 	{
@@ -133,7 +133,7 @@ namespace WelviTec
 
 	[global::System.Runtime.InteropServices.Guid("E9FC49E4-CF7D-11D3-BADD-525400E61EDC")]
 	[global::System.Reflection.DefaultMember("Label")]
-	[global::System.Runtime.InteropServices.TypeLibType(4176)]
+	[global::System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IDualAppearance
 	{
@@ -156,7 +156,7 @@ namespace WelviTec
 	}
 
 	[global::System.Runtime.InteropServices.Guid("15ABF015-D8F4-11D3-BAE7-525400E61EDC")]
-	[global::System.Runtime.InteropServices.TypeLibType(4176)]
+	[global::System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IDualAppearanceCollection
 	{
@@ -190,7 +190,7 @@ namespace WelviTec
 
 	[global::System.Runtime.InteropServices.Guid("C1F51BB2-3DD0-11D3-9507-525400E61EDC")]
 	[global::System.Reflection.DefaultMember("DepthPercent")]
-	[global::System.Runtime.InteropServices.TypeLibType(4176)]
+	[global::System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IDualAreaPresentGroup
 	{
@@ -207,7 +207,7 @@ namespace WelviTec
 	}
 
 	[global::System.Runtime.InteropServices.Guid("869548F9-F9CA-4CDE-9FEC-F1E2279A617F")]
-	[global::System.Runtime.InteropServices.TypeLibType(4176)]
+	[global::System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IDualArgumentCollection
 	{
@@ -245,7 +245,7 @@ namespace WelviTec
 
 	[global::System.Runtime.InteropServices.Guid("C656DD18-64E6-44AE-AB4E-4000D3ACC48E")]
 	[global::System.Reflection.DefaultMember("ArrowWidth")]
-	[global::System.Runtime.InteropServices.TypeLibType(4176)]
+	[global::System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IDualArrowPresentGroup
 	{
@@ -257,7 +257,7 @@ namespace WelviTec
 
 	[global::System.Runtime.InteropServices.Guid("41232829-9253-11D4-BDA1-525400E8E9BC")]
 	[global::System.Reflection.DefaultMember("RootDirectory")]
-	[global::System.Runtime.InteropServices.TypeLibType(4176)]
+	[global::System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IDualAspManager
 	{
@@ -282,7 +282,7 @@ namespace WelviTec
 	}
 
 	[global::System.Runtime.InteropServices.Guid("D79C6413-D8B3-11D3-BAE6-525400E61EDC")]
-	[global::System.Runtime.InteropServices.TypeLibType(4176)]
+	[global::System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	[global::System.Reflection.DefaultMember("Visible")]
 	[ComImport]
 	public interface IDualAxis

@@ -7,7 +7,7 @@ namespace WelviTec
 {
 	[Guid("F37753B2-38B2-11D3-94FE-525400E61EDC")]
 	[DefaultMember("ChartWidth")]
-	[ComImport, TypeLibType((short)0x1050)]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	public interface IDualChart
 	{
 		[DispId(9)]
@@ -101,7 +101,7 @@ namespace WelviTec
 		void AboutBox();
 	}
 	[DefaultMember("ActiveChart")]
-	[ComImport, TypeLibType((short)0x1050), Guid("BF7B2AE5-458A-489F-8B96-C7269DC6F89E")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), Guid("BF7B2AE5-458A-489F-8B96-C7269DC6F89E")]
 	public interface IDualChartCollection
 	{
 		[DispId(0)]
@@ -126,7 +126,7 @@ namespace WelviTec
 		[DispId(0x36), MethodImpl(MethodImplOptions.InternalCall)]
 		int GetCount();
 	}
-	[ComImport, Guid("3DECAF5E-E76A-48BA-BCFC-6A545117E9C9"), DefaultMember("ChartWidth"), TypeLibType((short)0x1050)]
+	[ComImport, Guid("3DECAF5E-E76A-48BA-BCFC-6A545117E9C9"), DefaultMember("ChartWidth"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	public interface IDualChartManager
 	{
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(50)]
@@ -169,7 +169,7 @@ namespace WelviTec
 		[return: MarshalAs(UnmanagedType.Interface)]
 		NAnnotationCollection AnnotationCollection();
 	}
-	[ComImport, TypeLibType((short)0x1050), Guid("F37753D8-38B2-11D3-94FE-525400E61EDC"), DefaultMember("Visible")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), Guid("F37753D8-38B2-11D3-94FE-525400E61EDC"), DefaultMember("Visible")]
 	public interface IDualChartWall
 	{
 		[DispId(50), MethodImpl(MethodImplOptions.InternalCall)]
@@ -185,7 +185,7 @@ namespace WelviTec
 		[return: MarshalAs(UnmanagedType.Interface)]
 		NMouseResponse MouseResponse();
 	}
-	[ComImport, TypeLibType((short)0x1050), Guid("F37753B5-38B2-11D3-94FE-525400E61EDC"), DefaultMember("Value1")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), Guid("F37753B5-38B2-11D3-94FE-525400E61EDC"), DefaultMember("Value1")]
 	public interface IDualData
 	{
 		[DispId(0)]
@@ -219,7 +219,7 @@ namespace WelviTec
 		[DispId(0x3a), MethodImpl(MethodImplOptions.InternalCall)]
 		bool ShowEditDateTimeDlg([In] DataValueType Value);
 	}
-	[DefaultMember("Name"), Guid("BFEBE9E6-DE28-11D3-BAF0-525400E61EDC"), ComImport, TypeLibType((short)0x1050)]
+	[DefaultMember("Name"), Guid("BFEBE9E6-DE28-11D3-BAF0-525400E61EDC"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	public interface IDualDataSource
 	{
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(50)]
@@ -233,7 +233,7 @@ namespace WelviTec
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string LastErrorStr();
 	}
-	[Guid("8B13B20A-DE75-11D3-BAF1-525400E61EDC"), TypeLibType((short)0x1050), ComImport]
+	[Guid("8B13B20A-DE75-11D3-BAF1-525400E61EDC"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), ComImport]
 	public interface IDualDataSourceCollection
 	{
 		[DispId(50), MethodImpl(MethodImplOptions.InternalCall)]
@@ -249,7 +249,7 @@ namespace WelviTec
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(0x36)]
 		void RemoveAll();
 	}
-	[DefaultMember("DataType"), TypeLibType((short)0x1050), ComImport, Guid("505F3F42-5409-11D4-BC03-525400E61EDC")]
+	[DefaultMember("DataType"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), ComImport, Guid("505F3F42-5409-11D4-BC03-525400E61EDC")]
 	public interface IDualDataStorage
 	{
 		[DispId(50), MethodImpl(MethodImplOptions.InternalCall)]
@@ -257,7 +257,7 @@ namespace WelviTec
 		[DispId(0x33), MethodImpl(MethodImplOptions.InternalCall)]
 		bool ShowConfigurationDialog();
 	}
-	[ComImport, DefaultMember("Enable"), Guid("BFEBE9E2-DE28-11D3-BAF0-525400E61EDC"), TypeLibType((short)0x1050)]
+	[ComImport, DefaultMember("Enable"), Guid("BFEBE9E2-DE28-11D3-BAF0-525400E61EDC"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	public interface IDualDatabase
 	{
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(50)]
@@ -266,7 +266,7 @@ namespace WelviTec
 		[return: MarshalAs(UnmanagedType.Interface)]
 		NDataSourceCollection DataSources();
 	}
-	[DefaultMember("DefaultRingRadius"), TypeLibType((short)0x1050), ComImport, Guid("55171A0F-D4FA-4EF5-8579-EDC38148AC8A")]
+	[DefaultMember("DefaultRingRadius"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), ComImport, Guid("55171A0F-D4FA-4EF5-8579-EDC38148AC8A")]
 	public interface IDualDoughnutPresentGroup
 	{
 		[DispId(50), MethodImpl(MethodImplOptions.InternalCall)]
@@ -291,7 +291,7 @@ namespace WelviTec
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(0x3b)]
 		float GetRingDetachment([In] int nRing);
 	}
-	[DefaultMember("WidthPercent"), TypeLibType((short)0x1050), ComImport, Guid("1C0070C9-EB94-404F-9DEF-E3C822160E04")]
+	[DefaultMember("WidthPercent"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), ComImport, Guid("1C0070C9-EB94-404F-9DEF-E3C822160E04")]
 	public interface IDualErrorBarPresentGroup
 	{
 		[DispId(50), MethodImpl(MethodImplOptions.InternalCall)]

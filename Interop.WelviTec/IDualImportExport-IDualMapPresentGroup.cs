@@ -5,7 +5,7 @@ namespace WelviTec
     using System.Runtime.InteropServices;
     
     
-    [TypeLibType(((short)(4176)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [Guid("D4B66882-9635-11D3-BA61-525400E61EDC")]
     [ComImport()]
     [DefaultMember("LoadControlDimensions")]
@@ -84,7 +84,7 @@ namespace WelviTec
         object GetAdvancedExport();
     }
     
-    [TypeLibType(((short)(4176)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [Guid("EF0525A3-99D3-11D3-A620-DCB552000000")]
     [ComImport()]
     [DefaultMember("Text")]
@@ -101,7 +101,7 @@ namespace WelviTec
         NMouseResponse MouseResponse();
     }
     
-    [TypeLibType(((short)(4176)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [Guid("FA5E8B18-99D7-11D3-A620-DCB552000000")]
     [ComImport()]
     public interface IDualLabelCollection
@@ -143,7 +143,7 @@ namespace WelviTec
         void ShowDialog();
     }
     
-    [TypeLibType(((short)(4176)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [Guid("753F10A9-DA75-11D3-A6E3-B4EE9A000000")]
     [ComImport()]
     [DefaultMember("LegendMode")]
@@ -218,7 +218,7 @@ namespace WelviTec
     }
     
     [Guid("74C7BAFC-B8CD-4B74-A72D-8EC4F53CB6A7")]
-    [TypeLibType(((short)(4176)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     [DefaultMember("ActiveLegend")]
     public interface IDualLegendCollection
@@ -258,7 +258,7 @@ namespace WelviTec
         int GetCount();
     }
     
-    [TypeLibType(((short)(4176)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [Guid("753F10A7-DA75-11D3-A6E3-B4EE9A000000")]
     [ComImport()]
     [DefaultMember("Text")]
@@ -285,7 +285,7 @@ namespace WelviTec
         NMouseResponse MouseResponse();
     }
     
-    [TypeLibType(((short)(4176)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [Guid("7A58CF32-0C30-11D4-8D20-525400E8E9BC")]
     [ComImport()]
     public interface IDualLegendDataCollection
@@ -314,7 +314,7 @@ namespace WelviTec
     }
     
     [DefaultMember("GlobalAmbientLight")]
-    [TypeLibType(((short)(4176)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [Guid("20B4A665-1CE5-11D3-AADF-000000000000")]
     [ComImport()]
     public interface IDualLightModel
@@ -336,7 +336,7 @@ namespace WelviTec
     }
     
     [Guid("00817510-1B50-11D3-ABCE-000000000000")]
-    [TypeLibType(((short)(4176)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IDualLightSourceCollection
     {
@@ -363,7 +363,7 @@ namespace WelviTec
         int GetCount();
     }
     
-    [TypeLibType(((short)(4176)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [Guid("F37753BA-38B2-11D3-94FE-525400E61EDC")]
     [ComImport()]
     [DefaultMember("LineStyle")]
@@ -387,7 +387,7 @@ namespace WelviTec
         NPresentGroupCommon Common();
     }
     
-    [TypeLibType(((short)(4176)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [Guid("B01637D4-9790-11D3-BA63-525400E61EDC")]
     [ComImport()]
     [DefaultMember("EnableLines")]
@@ -406,7 +406,7 @@ namespace WelviTec
     }
     
     [DefaultMember("UsePalette")]
-    [TypeLibType(((short)(4176)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [Guid("F4EDDEA3-C36F-43DE-ACCC-03F4F8B48370")]
     [ComImport()]
     public interface IDualMapPresentGroup

@@ -4,38 +4,38 @@ namespace WelviTec
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 
-	[ComImport, Guid("FCAB693C-000B-4814-B9D3-F3F5AB020B41"), TypeLibType((short)0x1050)]
+	[ComImport, Guid("FCAB693C-000B-4814-B9D3-F3F5AB020B41"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	public interface IDualAxisParameter
 	{
 	}
 
-	[ComImport, Guid("CCA482E3-BFF5-4B2D-B776-4ABFD9DAEC85"), TypeLibType((short)0x1050)]
+	[ComImport, Guid("CCA482E3-BFF5-4B2D-B776-4ABFD9DAEC85"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	public interface IDualCategoryRange
 	{
 	}
 
-	[ComImport, Guid("1293DEF4-70DF-4F7B-8A72-F89B6C5D4941"), TypeLibType((short)0x1050)]
+	[ComImport, Guid("1293DEF4-70DF-4F7B-8A72-F89B6C5D4941"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	public interface IDualLightSource
 	{
 	}
 
-	[ComImport, Guid("12DFDD5E-B9D7-4CE7-A8F9-5EADE0F8490C"), TypeLibType((short)0x1050)]
+	[ComImport, Guid("12DFDD5E-B9D7-4CE7-A8F9-5EADE0F8490C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	public interface IDualSerieMappingCollection
 	{
 	}
 
-	[ComImport, Guid("623ADAE6-F625-4A0A-A12A-C1A4DBF4DC3D"), TypeLibType((short)0x1050)]
+	[ComImport, Guid("623ADAE6-F625-4A0A-A12A-C1A4DBF4DC3D"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	public interface IDualSystemPalette
 	{
 	}
 
-	[ComImport, Guid("AE75AA68-4C4E-420A-99B4-497870BF5EFD"), TypeLibType((short)0x1050)]
+	[ComImport, Guid("AE75AA68-4C4E-420A-99B4-497870BF5EFD"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	public interface IDualPrintManager
 	{
 	}
 
 	[DefaultMember("InfiniteX")]
-	[ComImport, Guid("DCBF9CCB-E9EF-4548-9FFD-A36FB52FE8D1"), TypeLibType((short)0x1050)]
+	[ComImport, Guid("DCBF9CCB-E9EF-4548-9FFD-A36FB52FE8D1"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	public interface IDualRange
 	{
 		[DispId(0)]
@@ -47,7 +47,7 @@ namespace WelviTec
 	}
 
 	[DefaultMember("RenderGrayScale")]
-	[ComImport, Guid("04D7C88E-DA14-4B5C-A7B0-6910EC67282E"), TypeLibType((short)0x1050)]
+	[ComImport, Guid("04D7C88E-DA14-4B5C-A7B0-6910EC67282E"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	public interface IDualSettings
 	{
 		[DispId(0)]
@@ -57,7 +57,7 @@ namespace WelviTec
 	}
 
 	[DefaultMember("FillStyle")]
-	[ComImport, Guid("6A2FFC5F-76CE-4A36-B4D1-48E7446CB5A4"), TypeLibType((short)0x1050)]
+	[ComImport, Guid("6A2FFC5F-76CE-4A36-B4D1-48E7446CB5A4"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	public interface IDualSurfacePresentGroup
 	{
 		[DispId(0)]
@@ -82,7 +82,7 @@ namespace WelviTec
 	}
 
 	[DefaultMember("Font")]
-	[ComImport, Guid("76124A49-987F-49D0-B3F6-DDDB5E726038"), TypeLibType((short)0x1050)]
+	[ComImport, Guid("76124A49-987F-49D0-B3F6-DDDB5E726038"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	public interface IDualTextEx
 	{
 		[DispId(0)]

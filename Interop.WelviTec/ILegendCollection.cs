@@ -5,11 +5,11 @@ namespace WelviTec {
     
     
     /// <summary>Dispatch interface for LegendCollection Class</summary>
-    [TypeLibType(((short)(4096)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("74C7BAFC-B8CD-4B74-A72D-8EC4F52CB6A6")]
     [DefaultMember("ActiveLegend")]
     [ComImport()]
-    [InterfaceType(((short)(2)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ILegendCollection {
         
         [DispId(0)]

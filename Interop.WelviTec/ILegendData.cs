@@ -5,11 +5,11 @@ namespace WelviTec {
     
     
     /// <summary>Dispatch interface for LegendData Class</summary>
-    [TypeLibType(((short)(4096)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("753F10A5-DA75-11D3-A6E3-B4EE9A000000")]
     [DefaultMember("Text")]
     [ComImport()]
-    [InterfaceType(((short)(2)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ILegendData {
         
         [DispId(0)]

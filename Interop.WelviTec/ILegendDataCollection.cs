@@ -4,10 +4,10 @@ namespace WelviTec {
     
     
     /// <summary>Dispatch interface for LegendDataCollection Class</summary>
-    [TypeLibType(((short)(4096)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("7A58CF31-0C30-11D4-8D20-525400E8E9BC")]
     [ComImport()]
-    [InterfaceType(((short)(2)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ILegendDataCollection {
         
         [DispId(50)]

@@ -5,11 +5,11 @@ namespace WelviTec {
     
     
     /// <summary>Dispatch interface for LightModel Class</summary>
-    [TypeLibType(((short)(4096)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("20B4A664-1CE5-11D3-ABDF-000000000000")]
     [DefaultMember("GlobalAmbientLight")]
     [ComImport()]
-    [InterfaceType(((short)(2)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ILightModel {
         
         [DispId(0)]
