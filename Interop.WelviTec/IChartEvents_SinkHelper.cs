@@ -6,115 +6,115 @@ namespace WelviTec
     {
     #region IChartEvents_SinkHelper Member
 
-        public void BackgroundMouseEvent(object a)
+        public void BackgroundMouseEvent(object MouseState)
         {
             if (m_BackgroundMouseEventDelegate != null)
             {
-                m_BackgroundMouseEventDelegate(a);
+                m_BackgroundMouseEventDelegate(MouseState);
             }
         }
 
-        public void LabelMouseEvent(int a, object b)
+        public void LabelMouseEvent(int nItemIndex, object MouseState)
         {
             if (m_LabelMouseEventDelegate != null)
             {
-                m_LabelMouseEventDelegate(a, b);
+                m_LabelMouseEventDelegate(nItemIndex, MouseState);
             }
         }
 
-        public void DataMouseEvent(int a, int b, int c, int d, object e)
+        public void DataMouseEvent(int nChartIndex, int nX, int nY, int nZ, object MouseState)
         {
             if (m_DataMouseEventDelegate != null)
             {
-                m_DataMouseEventDelegate(a, b, c, d, e);
+                m_DataMouseEventDelegate(nChartIndex, nX, nY, nZ, MouseState);
             }
         }
 
-        public void MapShapeMouseEvent(int a, int b, int c, object d)
+        public void MapShapeMouseEvent(int nChartIndex, int nPresentGroupIndex, int nShapeIndex, object MouseState)
         {
             if (m_MapShapeMouseEventDelegate != null)
             {
-                m_MapShapeMouseEventDelegate(a, b, c, d);
+                m_MapShapeMouseEventDelegate(nChartIndex, nPresentGroupIndex, nShapeIndex, MouseState);
             }
         }
 
-        public void ChartWallMouseEvent(int a, ChartWallType b, object c)
+        public void ChartWallMouseEvent(int nChartIndex, ChartWallType ChartWall, object MouseState)
         {
             if (m_ChartWallMouseEventDelegate != null)
             {
-                m_ChartWallMouseEventDelegate(a, b, c);
+                m_ChartWallMouseEventDelegate(nChartIndex, ChartWall, MouseState);
             }
         }
 
-        public void LegendDataMouseEvent(int a, int b, int c, object d)
+        public void LegendDataMouseEvent(int nLegendIndex, int nRow, int nCol, object MouseState)
         {
             if (m_LegendDataMouseEventDelegate != null)
             {
-                m_LegendDataMouseEventDelegate(a, b, c, d);
+                m_LegendDataMouseEventDelegate(nLegendIndex, nRow, nCol, MouseState);
             }
         }
 
-        public void LegendMouseEvent(int a, object b)
+        public void LegendMouseEvent(int nLegendIndex, object MouseState)
         {
             if (m_LegendMouseEventDelegate != null)
             {
-                m_LegendMouseEventDelegate(a, b);
+                m_LegendMouseEventDelegate(nLegendIndex, MouseState);
             }
         }
 
-        public void AxisMouseEvent(int a, AxisType b, object c)
+        public void AxisMouseEvent(int nChartIndex, AxisType ChartAxis, object MouseState)
         {
             if (m_AxisMouseEventDelegate != null)
             {
-                m_AxisMouseEventDelegate(a, b, c);
+                m_AxisMouseEventDelegate(nChartIndex, ChartAxis, MouseState);
             }
         }
 
-        public void AnnotationMouseEvent(int a, object b)
+        public void AnnotationMouseEvent(int nItemIndex, object MouseState)
         {
             if (m_AnnotationMouseEventDelegate != null)
             {
-                m_AnnotationMouseEventDelegate(a, b);
+                m_AnnotationMouseEventDelegate(nItemIndex, MouseState);
             }
         }
 
-        public void PieOtherSliceMouseEvent(int a, object b)
+        public void PieOtherSliceMouseEvent(int nChartIndex, object MouseState)
         {
             if (m_PieOtherSliceMouseEventDelegate != null)
             {
-                m_PieOtherSliceMouseEventDelegate(a, b);
+                m_PieOtherSliceMouseEventDelegate(nChartIndex, MouseState);
             }
         }
 
-        public void OnDragOver(int a, int b, int c, int d, int e, ref DropEffect f)
+        public void OnDragOver(int HWND, int pDataObject, int dwKeyState, int nX, int nY, ref DropEffect pRes)
         {
             if (m_OnDragOverDelegate != null)
             {
-                m_OnDragOverDelegate(a, b, c, d, e, out f);
+                m_OnDragOverDelegate(HWND, pDataObject, dwKeyState, nX, nY, out pRes);
             }
         }
 
-        public void OnDrop(int a, int b, int c, int d, int e, ref bool f)
+        public void OnDrop(int HWND, int pDataObject, int nDropEffect, int nX, int nY, ref bool pbRet)
         {
             if (m_OnDropDelegate != null)
             {
-                m_OnDropDelegate(a, b, c, d, e, out f);
+                m_OnDropDelegate(HWND, pDataObject, nDropEffect, nX, nY, out pbRet);
             }
         }
 
-        public void KeyboardEvent(int a, int b, int c, KeyboardState d)
+        public void KeyboardEvent(int nChar, int nRepCnt, int nFlags, KeyboardState nKeyState)
         {
             if (m_KeyboardEventDelegate != null)
             {
-                m_KeyboardEventDelegate(a, b, c, d);
+                m_KeyboardEventDelegate(nChar, nRepCnt, nFlags, nKeyState);
             }
         }
 
-        public void FunctionEvent(int a, int b, object c)
+        public void FunctionEvent(int nChartIndex, int nPresentGroupIndex, object MouseState)
         {
             if (m_FunctionEventDelegate != null)
             {
-                m_FunctionEventDelegate(a, b, c);
+                m_FunctionEventDelegate(nChartIndex, nPresentGroupIndex, MouseState);
             }
         }
 
@@ -126,11 +126,11 @@ namespace WelviTec
             }
         }
 
-        public void OnDownloadDataProgress(int a)
+        public void OnDownloadDataProgress(int nPercent)
         {
             if (m_OnDownloadDataProgressDelegate != null)
             {
-                m_OnDownloadDataProgressDelegate(a);
+                m_OnDownloadDataProgressDelegate(nPercent);
             }
         }
 
