@@ -106,7 +106,7 @@ namespace Area
 
             pcRiverPG.UniformAppearances().GetAt(1).Border().EnableLines = false;
 
-            WelviTec.NLabel header = (WelviTec.NLabel)NChart1.LabelCollection().AddHeader("Area Chart");
+            WelviTec.NLabel header = NChart1.LabelCollection().AddHeader("Area Chart");
 
             header.TextEx().Font.Size = 9;
             header.TextEx().Use2DText = true;

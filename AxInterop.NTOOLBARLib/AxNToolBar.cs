@@ -287,8 +287,7 @@ namespace AxNTOOLBARLib
             stdole.IPictureDisp tmp_pLarge = ((stdole.IPictureDisp)(GetIPictureFromPicture(pLarge)));
             stdole.IPictureDisp tmp_pSmallDis = ((stdole.IPictureDisp)(GetIPictureFromPicture(pSmallDis)));
             stdole.IPictureDisp tmp_pLargeDis = ((stdole.IPictureDisp)(GetIPictureFromPicture(pLargeDis)));
-            int InstallCustomButton_result = this.ocx.InstallCustomButton(bstrText, tmp_pSmall, tmp_pLarge, tmp_pSmallDis, tmp_pLargeDis, nStyle, -1);
-            return InstallCustomButton_result;
+            return this.ocx.InstallCustomButton(bstrText, tmp_pSmall, tmp_pLarge, tmp_pSmallDis, tmp_pLargeDis, nStyle, -1);
         }
         
         public virtual int InstallCustomButton(string bstrText, System.Drawing.Image pSmall, System.Drawing.Image pLarge, System.Drawing.Image pSmallDis, System.Drawing.Image pLargeDis, NButtonStyle nStyle, int nGroupId)
@@ -301,8 +300,7 @@ namespace AxNTOOLBARLib
             stdole.IPictureDisp tmp_pLarge = ((stdole.IPictureDisp)(GetIPictureFromPicture(pLarge)));
             stdole.IPictureDisp tmp_pSmallDis = ((stdole.IPictureDisp)(GetIPictureFromPicture(pSmallDis)));
             stdole.IPictureDisp tmp_pLargeDis = ((stdole.IPictureDisp)(GetIPictureFromPicture(pLargeDis)));
-            int InstallCustomButton_result = this.ocx.InstallCustomButton(bstrText, tmp_pSmall, tmp_pLarge, tmp_pSmallDis, tmp_pLargeDis, nStyle, nGroupId);
-            return InstallCustomButton_result;
+            return this.ocx.InstallCustomButton(bstrText, tmp_pSmall, tmp_pLarge, tmp_pSmallDis, tmp_pLargeDis, nStyle, nGroupId);
         }
         
         public virtual void SetCheckedState(NButton btnId, bool isChecked)

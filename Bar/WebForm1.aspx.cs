@@ -142,9 +142,7 @@ namespace Bar
 		{
 			Microsoft.VisualBasic.VBMath.Randomize();
 
-			int i = 0;
-
-			for (int iCategory = i; iCategory <= NChart1.Categories().GetCount() - 1; iCategory++) {
+			for (int iCategory = 0; iCategory <= NChart1.Categories().GetCount() - 1; iCategory++) {
 				for (int iLevel = 0; iLevel <= NChart1.Levels().GetCount() - 1; iLevel++) {
 					NChart1.DataAt(iCategory, 0, iLevel).Value1 = Microsoft.VisualBasic.VBMath.Rnd() * 10;
 				}

@@ -780,7 +780,7 @@ namespace CSharpExample{
 		}
 		
 		protected void btnBarJoinLine_Click(object sender, System.EventArgs e){
-			WelviTec.IDualLineProperties prop = (WelviTec.IDualLineProperties)iBar.JoinLineProps();
+			WelviTec.IDualLineProperties prop = iBar.JoinLineProps();
 			prop.ShowDialog();
 		}
 
@@ -823,26 +823,26 @@ namespace CSharpExample{
 		}
 
 		protected void btnLeftWallFE_Click(object sender, System.EventArgs e){
-			WelviTec.IDualChartWall wall = (WelviTec.IDualChartWall)axNChart1.Walls(WelviTec.ChartWallType.cwtLeft);
-			WelviTec.IDualFillEffect fe = (WelviTec.IDualFillEffect)wall.FillEffect();
+			WelviTec.IDualChartWall wall = axNChart1.Walls(WelviTec.ChartWallType.cwtLeft);
+			WelviTec.IDualFillEffect fe = wall.FillEffect();
 			fe.ShowDialog();
 		}
 
 		protected void btnBackWallFE_Click(object sender, System.EventArgs e){
-			WelviTec.IDualChartWall wall = (WelviTec.IDualChartWall)axNChart1.Walls(WelviTec.ChartWallType.cwtBack);
-			WelviTec.IDualFillEffect fe = (WelviTec.IDualFillEffect)wall.FillEffect();
+			WelviTec.IDualChartWall wall = axNChart1.Walls(WelviTec.ChartWallType.cwtBack);
+			WelviTec.IDualFillEffect fe = wall.FillEffect();
 			fe.ShowDialog();
 		}
 		
 		protected void btnFloorFillEff_Click(object sender, System.EventArgs e){
-			WelviTec.IDualChartWall wall = (WelviTec.IDualChartWall)axNChart1.Walls(WelviTec.ChartWallType.cwtFloor);
-			WelviTec.IDualFillEffect fe = (WelviTec.IDualFillEffect)wall.FillEffect();
+			WelviTec.IDualChartWall wall = axNChart1.Walls(WelviTec.ChartWallType.cwtFloor);
+			WelviTec.IDualFillEffect fe = wall.FillEffect();
 			fe.ShowDialog();
 		}
 
 		protected void btnBkgFill_Click(object sender, System.EventArgs e){
-			WelviTec.IDualBackground bkg = (WelviTec.IDualBackground)axNChart1.Background();
-			WelviTec.IDualFillEffect fe = (WelviTec.IDualFillEffect)bkg.FillEffect();
+			WelviTec.IDualBackground bkg = axNChart1.Background();
+			WelviTec.IDualFillEffect fe = bkg.FillEffect();
 			fe.ShowDialog();
 		}
 
@@ -880,13 +880,13 @@ namespace CSharpExample{
 		}
 
 		protected void btnPerspective_CheckedChanged(object sender, System.EventArgs e){
-			WelviTec.IDual3DView view = (WelviTec.IDual3DView)axNChart1.Get3DView();
+			WelviTec.IDual3DView view = axNChart1.Get3DView();
 			if(btnPerspective.Checked)
 				view.ProjectionType = WelviTec.PTProjectionType.ptPerspective;
 		}
 
 		protected void btnOrtho_CheckedChanged(object sender, System.EventArgs e){
-			WelviTec.IDual3DView view = (WelviTec.IDual3DView)axNChart1.Get3DView();
+			WelviTec.IDual3DView view = axNChart1.Get3DView();
 			if(btnOrtho.Checked)
 				view.ProjectionType = WelviTec.PTProjectionType.ptOrthogonal;
 		}
@@ -1020,7 +1020,7 @@ namespace CSharpExample{
 
 			for(int iSeries=0; iSeries<axNChart1.Series().GetCount(); iSeries++)
 				for(int iCategory=0; iCategory<axNChart1.Categories().GetCount(); iCategory++)
-					((WelviTec.IDualData)axNChart1.DataAt(iCategory, iSeries, 0)).Value1
+					axNChart1.DataAt(iCategory, iSeries, 0).Value1
 						= dMinValue - rand.NextDouble();
 			
 		}

@@ -54,7 +54,7 @@ namespace Pie
 		{
 			NChart1 = (NChart) Interaction.CreateObject("3DChart.NChart.7");
 			
-			( (IDualAspManager)((IDualChart)(NChart1)).AspManager() ).ImageTemplateTag =  "<IMG style=\"Z-INDEX: 103; LEFT: 8px; WIDTH: 400px; POSITION: absolute; TOP: 40px; HEIGHT: 300px\" height=\"300\" alt=\"\" src=\"<image_file>\" width=\"400\">";
+			NChart1.AspManager().ImageTemplateTag =  "<IMG style=\"Z-INDEX: 103; LEFT: 8px; WIDTH: 400px; POSITION: absolute; TOP: 40px; HEIGHT: 300px\" height=\"300\" alt=\"\" src=\"<image_file>\" width=\"400\">";
 			
 			InitializeChart();
 			
@@ -63,72 +63,72 @@ namespace Pie
 		
 		private void UpdateImageTag()
 		{
-			ImagePath = ((IDualAspManager)((IDualChart)(NChart1)).AspManager()).EmbedInHtml(400, 300, WelviTec.HTMLTag.tPNG, "NChart1", "");
+			ImagePath = NChart1.AspManager().EmbedInHtml(400, 300, WelviTec.HTMLTag.tPNG, "NChart1", "");
 		}
 		
 		private void InitializeChart()
 		{
-			((IDualChart)(NChart1)).Redraw = false;
-			((IDualAxisParameterCollection)((IDualChart)(NChart1)).Categories()).Add("", false);
-			((IDualAxisParameterCollection)((IDualChart)(NChart1)).Categories()).Add("", false);
-			((IDualAxisParameterCollection)((IDualChart)(NChart1)).Categories()).Add("", false);
-			((IDualAxisParameterCollection)((IDualChart)(NChart1)).Categories()).Add("", false);
+			NChart1.Redraw = false;
+			NChart1.Categories().Add("", false);
+			NChart1.Categories().Add("", false);
+			NChart1.Categories().Add("", false);
+			NChart1.Categories().Add("", false);
 			
-			((IDualAxisParameterCollection)((IDualChart)(NChart1)).Series()).Add("", false);
+			NChart1.Series().Add("", false);
 			
 			NPiePresentGroup piePG;
 			NRange range;
 			NLabel h1;
 			
-			piePG = (NPiePresentGroup)(object) ((IDualPresentGroupCollection)((IDualChart)(NChart1)).PresentGroups()).Add(WelviTec.PresentGroupType.pgPie);
+			piePG = (NPiePresentGroup)NChart1.PresentGroups().Add(WelviTec.PresentGroupType.pgPie);
 			
-			range = ((IDualPresentGroupCommon)((IDualPiePresentGroup)piePG).Common()).Range();
-			((IDualRange)range).InfiniteX = true;
-			((IDualRange)range).InfiniteY = true;
-			((IDualRange)range).InfiniteZ = true;
+			range = piePG.Common().Range();
+			range.InfiniteX = true;
+			range.InfiniteY = true;
+			range.InfiniteZ = true;
 			range = null;
 			
 			//---Markers---
 			GenerateData();
 
-			((IDualFillEffect)((IDualData)((IDualChart)(NChart1)).DataAt(0, 0, 0)).FillEffect()).SetSolidColor(Convert.ToUInt32(Information.RGB(255,0,0)));
-			((IDualMaterial)((IDualData)((IDualChart)(NChart1)).DataAt(0, 0, 0)).Material()).SetAmbientDiffuseColor(Convert.ToUInt32(Information.RGB(255, 0, 0)));
-			((IDualLineProperties)((IDualData)((IDualChart)(NChart1)).DataAt(0, 0, 0)).Border()).EnableLines = false;
+			NChart1.DataAt(0, 0, 0).FillEffect().SetSolidColor(Convert.ToUInt32(Information.RGB(255,0,0)));
+			NChart1.DataAt(0, 0, 0).Material().SetAmbientDiffuseColor(Convert.ToUInt32(Information.RGB(255, 0, 0)));
+			NChart1.DataAt(0, 0, 0).Border().EnableLines = false;
 
-			((IDualFillEffect)((IDualData)((IDualChart)(NChart1)).DataAt(1, 0, 0)).FillEffect()).SetSolidColor(Convert.ToUInt32(Information.RGB(195,195,44)));
-			((IDualMaterial)((IDualData)((IDualChart)(NChart1)).DataAt(1, 0, 0)).Material()).SetAmbientDiffuseColor(Convert.ToUInt32(Information.RGB(195,195,44)));
-			((IDualLineProperties)((IDualData)((IDualChart)(NChart1)).DataAt(1, 0, 0)).Border()).EnableLines = false;
+			NChart1.DataAt(1, 0, 0).FillEffect().SetSolidColor(Convert.ToUInt32(Information.RGB(195,195,44)));
+			NChart1.DataAt(1, 0, 0).Material().SetAmbientDiffuseColor(Convert.ToUInt32(Information.RGB(195,195,44)));
+			NChart1.DataAt(1, 0, 0).Border().EnableLines = false;
 
-			((IDualFillEffect)((IDualData)((IDualChart)(NChart1)).DataAt(2, 0, 0)).FillEffect()).SetSolidColor(Convert.ToUInt32(Information.RGB(5,199,144)));
-			((IDualMaterial)((IDualData)((IDualChart)(NChart1)).DataAt(2, 0, 0)).Material()).SetAmbientDiffuseColor(Convert.ToUInt32(Information.RGB(5,199,144)));
-			((IDualLineProperties)((IDualData)((IDualChart)(NChart1)).DataAt(2, 0, 0)).Border()).EnableLines = false;
+			NChart1.DataAt(2, 0, 0).FillEffect().SetSolidColor(Convert.ToUInt32(Information.RGB(5,199,144)));
+			NChart1.DataAt(2, 0, 0).Material().SetAmbientDiffuseColor(Convert.ToUInt32(Information.RGB(5,199,144)));
+			NChart1.DataAt(2, 0, 0).Border().EnableLines = false;
 
-			((IDualFillEffect)((IDualData)((IDualChart)(NChart1)).DataAt(3, 0, 0)).FillEffect()).SetSolidColor(Convert.ToUInt32(Information.RGB(55,99,120)));
-			((IDualMaterial)((IDualData)((IDualChart)(NChart1)).DataAt(3, 0, 0)).Material()).SetAmbientDiffuseColor(Convert.ToUInt32(Information.RGB(55,99,120)));
-			((IDualLineProperties)((IDualData)((IDualChart)(NChart1)).DataAt(3, 0, 0)).Border()).EnableLines = false;
+			NChart1.DataAt(3, 0, 0).FillEffect().SetSolidColor(Convert.ToUInt32(Information.RGB(55,99,120)));
+			NChart1.DataAt(3, 0, 0).Material().SetAmbientDiffuseColor(Convert.ToUInt32(Information.RGB(55,99,120)));
+			NChart1.DataAt(3, 0, 0).Border().EnableLines = false;
 			
 			
-			((IDual3DView)((IDualChart)(NChart1)).Get3DView()).Elevation = 60F;
+			NChart1.Get3DView().Elevation = 60F;
 
-			((IDual3DView)((IDualChart)(NChart1)).Get3DView()).Rotation = 270F;
+			NChart1.Get3DView().Rotation = 270F;
 
-			((IDual3DView)((IDualChart)(NChart1)).Get3DView()).ProjectionType = WelviTec.PTProjectionType.ptOrthogonal;
+			NChart1.Get3DView().ProjectionType = WelviTec.PTProjectionType.ptOrthogonal;
 
-			((IDual3DView)((IDualChart)(NChart1)).Get3DView()).Zoom = 120F;
+			NChart1.Get3DView().Zoom = 120F;
 
 			//-- Lighting ---
-			((IDualLightModel)((IDualChart)(NChart1)).LightModel()).SetLightScheme(WelviTec.LightScheme.lsPhotographic);
+			NChart1.LightModel().SetLightScheme(WelviTec.LightScheme.lsPhotographic);
 
 			//--  Header  ---
-			h1 = ((IDualLabelCollection)((IDualChart)(NChart1)).LabelCollection()).AddHeader("Pie Chart");
-			((IDualTextEx)((IDualLabel)h1).TextEx()).Font.Bold = true;
-			((IDualTextEx)((IDualLabel)h1).TextEx()).Backplane().Visible = true;
-			((IDualTextEx)((IDualLabel)h1).TextEx()).Backplane().Style = WelviTec.BackplaneStyle.bpsCutEdgeRectangle;
+			h1 = NChart1.LabelCollection().AddHeader("Pie Chart");
+			h1.TextEx().Font.Bold = true;
+			h1.TextEx().Backplane().Visible = true;
+			h1.TextEx().Backplane().Style = WelviTec.BackplaneStyle.bpsCutEdgeRectangle;
 
 
 			//-- Background ---
-			((IDualFillEffect)((IDualBackground)((IDualChart)(NChart1)).Background()).FillEffect()).SetGradient((WelviTec.FEGradientStyle.gsVertical), (WelviTec.FEGradientVariant.gvVariant1), System.Convert.ToUInt32(Information.RGB(255,255,255)), System.Convert.ToUInt32(Information.RGB(150, 150, 150)));
-			((IDualChart)(NChart1)).Redraw = true;
+			NChart1.Background().FillEffect().SetGradient((WelviTec.FEGradientStyle.gsVertical), (WelviTec.FEGradientVariant.gvVariant1), System.Convert.ToUInt32(Information.RGB(255,255,255)), System.Convert.ToUInt32(Information.RGB(150, 150, 150)));
+			NChart1.Redraw = true;
 			
 		}
 		
@@ -139,15 +139,15 @@ namespace Pie
 			
 			VBMath.Randomize();
 			
-			for (i=0; i<= ((IDualAxisParameterCollection)((IDualChart)(NChart1)).Categories()).GetCount() - 1; i++)
+			for (i=0; i<= NChart1.Categories().GetCount() - 1; i++)
 			{
 				val1 = VBMath.Rnd() * 10;
 				if (val1 < 1)
 				{
 					val1 = val1 + 1;
 				}
-				((IDualData)((IDualChart)(NChart1)).DataAt(i, 0, 0)).Value1 = val1;
-				((IDualData)((IDualChart)(NChart1)).DataAt(i, 0, 0)).Label = "Pie" + Microsoft.VisualBasic.CompilerServices.StringType.FromInteger(i + 1);
+				NChart1.DataAt(i, 0, 0).Value1 = val1;
+				NChart1.DataAt(i, 0, 0).Label = "Pie" + Microsoft.VisualBasic.CompilerServices.StringType.FromInteger(i + 1);
 			}
 		}
 	}
